@@ -2,7 +2,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Animation;
 using Telerik.Windows.Controls;
-using Telerik.Windows.Controls.Primitives;
 using System.Collections.ObjectModel;
 
 namespace WpfApplication2
